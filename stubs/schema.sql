@@ -1,0 +1,27 @@
+-- Stand-in for the Oracle database: the table PS_AKS_ONLINETRANS in SQLite.
+CREATE TABLE PS_AKS_ONLINETRANS (
+    AKS_OT_ID text NOT NULL PRIMARY KEY,
+    AKS_USERID text,
+    AKS_EMAIL text,
+    AKS_VOUCHERID text,
+    AKS_TRAN_AMOUNT text,
+    AKS_TRAN_ID text,
+    AKS_TRAN_DATE datetime,
+    AKS_CENTERNAME text,
+    AKS_COURSENAME text,
+    AKS_SOURCE text,
+    AKS_FIRSTNAME text,
+    AKS_LASTNAME text,
+    AKS_CENTERID text,
+    AKS_ISUSED text,
+    AKS_PAYMODEID text,
+    AKS_USID text,
+    AKS_SDID text,
+    AKS_LASTSTATUSCH datetime,
+    AKS_TRANSSTATUS text,
+    AKS_ACT_TRAN_DATE datetime,
+    AKS_REGNO text,
+    AKS_INSTALL_DETAIL text,
+    AKS_PSEMPID text,
+    AKS_STRM text
+);
