@@ -11,17 +11,23 @@ namespace LMSOracleData.Example {
     /// </summary>
     public static class Program
     {
-        public static void Main()
+        /// <summary>
+        /// Registers the provider and opens the context on a fresh table made from schema.sql.
+        /// </summary>
+        public static OracleEntities Start()
         {
             // The connection string names Model.ssdl and example.db relative to the current directory.
             Directory.SetCurrentDirectory(AppContext.BaseDirectory);
             DbProviderFactories.RegisterFactory("System.Data.SQLite", SQLiteFactory.Instance);
-            File.Delete("example.db");
+            var db = new OracleEntities();
+            db.Database.ExecuteSqlCommand("DROP TABLE IF EXISTS PS_AKS_ONLINETRANS; " + File.ReadAllText("schema.sql"));
+            return db;
+        }
 
-            using (var db = new OracleEntities())
+        public static void Main()
+        {
+            using (var db = Start())
             {
-                db.Database.ExecuteSqlCommand(File.ReadAllText("schema.sql"));
-
                 db.PS_USP_AKS_SAVE_ONLINETRANS("U1", "Asha", "Rao", "asha@example.com", "V1", "1500.00", "T1", new DateTime(2026, 12, 1), "C01", "Physics", "APP", "US1", "SD1", "INITIATED");
                 db.PS_USP_SAVE_ONLINETRANWEBNEW("U2", "Ravi", "Kumar", "ravi@example.com", "V2", "2500.00", "C02", "Chemistry", "WEB", "R2", "US2", "1 of 3", null, "2026");
                 db.PS_USP_SAVE_ONLINETRANWEBSITE("U3", "Meera", "Shah", "meera@example.com", "V3", "900.00", "T3", new DateTime(2026, 12, 3), "Pune", "Maths", "SITE", "US3", "INITIATED", "SD3");

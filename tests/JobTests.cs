@@ -1,27 +1,16 @@
 namespace LMSOracleData.Tests {
     using System;
-    using System.Data.Common;
-    using System.Data.SQLite;
-    using System.IO;
     using System.Linq;
     using Xunit;
 
     /// <summary>
-    /// Runs each job through new OracleEntities() on the SQLite stand-in, joined as the example
-    /// joins it. Every test starts from an empty table; the tests of one class run one at a time.
+    /// Runs each job through new OracleEntities() on the SQLite stand-in, started by the example's
+    /// Program.Start. Every test starts from an empty table; the tests of one class run one at a time.
     /// </summary>
     public class JobTests : IDisposable
     {
         static readonly DateTime Day = new DateTime(2026, 12, 1);
-        readonly OracleEntities db;
-
-        public JobTests()
-        {
-            Directory.SetCurrentDirectory(AppContext.BaseDirectory);
-            DbProviderFactories.RegisterFactory("System.Data.SQLite", SQLiteFactory.Instance);
-            db = new OracleEntities();
-            db.Database.ExecuteSqlCommand("DROP TABLE IF EXISTS PS_AKS_ONLINETRANS; " + File.ReadAllText("schema.sql"));
-        }
+        readonly OracleEntities db = Example.Program.Start();
 
         public void Dispose() => db.Dispose();
 
